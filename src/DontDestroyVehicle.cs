@@ -1,0 +1,5 @@
+public class DontDestroyVehicle
+{
+	public static int vehicle;
+	public static int bandera;
+}
